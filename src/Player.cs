@@ -1,4 +1,4 @@
-using UnityEngine;using System.Collections;[RequireComponent(typeof(PhotonView))][RequireComponent(typeof(Rigidbody))]public class Player:Photon.MonoBehaviour{private Vector3 realPos;private Quaternion realRot;public GameObject camera;public float maxVelocityChange=10F;public float speed=10f;public float speedRot=10f;// Use this for initialization
+using UnityEngine;using System.Collections;[RequireComponent(typeof(PhotonView))][RequireComponent(typeof(Rigidbody))]public class Player:Photon.MonoBehaviour,IPunObservable{private Vector3 realPos;private Quaternion realRot;public GameObject camera;public float maxVelocityChange=10F;public float speed=10f;public float speedRot=10f;// Use this for initialization
 /// <summary>
 /// Only the owning client keeps its camera, so each client renders through one camera.
 /// </summary>

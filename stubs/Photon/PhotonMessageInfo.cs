@@ -1,0 +1,2 @@
+// Stand-in for Photon's PhotonMessageInfo.
+public struct PhotonMessageInfo{}

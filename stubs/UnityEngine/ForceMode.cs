@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine's ForceMode.
+namespace UnityEngine{public enum ForceMode{VelocityChange}}

@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine's GUILayoutOption.
+namespace UnityEngine{public class GUILayoutOption{}}

@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine's GUISkin.
+namespace UnityEngine{public class GUISkin{}}

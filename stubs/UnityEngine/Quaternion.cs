@@ -1,0 +1,6 @@
+// Stand-in for the Unity engine's Quaternion.
+using System;namespace UnityEngine{public struct Quaternion{public float x,y,z,w;public Quaternion(float x,float y,float z,float w){this.x=x;this.y=y;this.z=z;this.w=w;}public static Quaternion identity=>new Quaternion(0,0,0,1);public static Quaternion operator*(Quaternion a,Quaternion b)=>new Quaternion(a.w*b.x+a.x*b.w+a.y*b.z-a.z*b.y,a.w*b.y-a.x*b.z+a.y*b.w+a.z*b.x,a.w*b.z+a.x*b.y-a.y*b.x+a.z*b.w,a.w*b.w-a.x*b.x-a.y*b.y-a.z*b.z);public static Vector3 operator*(Quaternion q,Vector3 v){var r=q*new Quaternion(v.x,v.y,v.z,0)*new Quaternion(-q.x,-q.y,-q.z,q.w);return new Vector3(r.x,r.y,r.z);}
+/// <summary>
+/// About z, then x, then y.
+/// </summary>
+public static Quaternion Euler(Vector3 euler)=>Axis(euler.y,0,1,0)*Axis(euler.x,1,0,0)*Axis(euler.z,0,0,1);static Quaternion Axis(float degrees,float x,float y,float z){float half=degrees*MathF.PI/360,s=MathF.Sin(half);return new Quaternion(x*s,y*s,z*s,MathF.Cos(half));}public static Quaternion Lerp(Quaternion a,Quaternion b,float t){t=Mathf.Clamp(t,0,1);var u=a.x*b.x+a.y*b.y+a.z*b.z+a.w*b.w<0?-t:t;var r=new Quaternion(a.x*(1-t)+b.x*u,a.y*(1-t)+b.y*u,a.z*(1-t)+b.z*u,a.w*(1-t)+b.w*u);var n=MathF.Sqrt(r.x*r.x+r.y*r.y+r.z*r.z+r.w*r.w);return new Quaternion(r.x/n,r.y/n,r.z/n,r.w/n);}}}

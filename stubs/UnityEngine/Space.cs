@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine's Space.
+namespace UnityEngine{public enum Space{Self}}

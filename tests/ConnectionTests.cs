@@ -1,0 +1,1 @@
+using Xunit;public class ConnectionTests:GameTest{[Fact]public void StartConnectsToMasterThenLobby(){StepUntil(()=>output.ToString().Contains("Lobby"));Assert.Equal("Master\nLobby\n",output.ToString());}}
