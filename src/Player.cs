@@ -1,8 +1,9 @@
 using UnityEngine;using System.Collections;[RequireComponent(typeof(PhotonView))][RequireComponent(typeof(Rigidbody))]public class Player:Photon.MonoBehaviour,IPunObservable{private Vector3 realPos;private Quaternion realRot;public GameObject camera;public float maxVelocityChange=10F;public float speed=10f;public float speedRot=10f;// Use this for initialization
 /// <summary>
-/// Only the owning client keeps its camera, so each client renders through one camera.
+/// Only the owning client keeps its camera, so each client renders through one camera. A copy holds its
+/// spawn pose until the first update.
 /// </summary>
-void Start(){if(!photonView.isMine){camera.SetActive(false);}}//OnlineStart
+void Start(){if(!photonView.isMine){camera.SetActive(false);realPos=transform.position;realRot=transform.rotation;}}//OnlineStart
 /// <summary>
 /// Reads must follow the write order, position then rotation. Remote copies move 10% toward the
 /// last received pose each physics step. Movement clamps x and z to ±maxVelocityChange and zeroes
