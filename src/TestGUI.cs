@@ -9,9 +9,9 @@ GUILayout.Label("Player name:");playerName=GUILayout.TextField(playerName);GUILa
 GUILayout.Label("Пока все, блядь :D ");GUILayout.EndArea();}private void DrawHost(){GUILayout.BeginArea(new Rect((Screen.width/4)-10,Screen.height/4,Screen.width/3,Screen.height));//Game Name field
 GUILayout.BeginHorizontal();GUILayout.Label("Room name:",GUILayout.Width(200));RoomName=GUILayout.TextField(RoomName,GUILayout.Width(300));GUILayout.EndHorizontal();//Max Players field
 GUILayout.BeginHorizontal();GUILayout.Label("Максимум игроков",GUILayout.Width(200));players=GUILayout.TextField(players,GUILayout.Width(300));GUILayout.EndHorizontal();GUILayout.Space(45);//Buttons
-// Convert.ToByte throws on text that is not a number from 0 to 255, so no room is requested.
+// Text that is not a number from 0 to 255 requests no room.
 // inGame is set in OnJoinedRoom, so a refused request keeps the menu.
-GUILayout.BeginHorizontal();GUILayout.Space(45);if(GUILayout.Button("Host dat fukin game",GUILayout.Width(150),GUILayout.Height(75))){RoomOptions roomOptions=new RoomOptions();roomOptions.MaxPlayers=System.Convert.ToByte(players);PhotonNetwork.CreateRoom(RoomName,roomOptions,TypedLobby.Default);}GUILayout.EndHorizontal();GUILayout.EndArea();}private void DrawHeader(){GUILayout.BeginArea(new Rect((Screen.width/4)-100,40,400,25));GUILayout.BeginHorizontal();//Player options button
+GUILayout.BeginHorizontal();GUILayout.Space(45);if(GUILayout.Button("Host dat fukin game",GUILayout.Width(150),GUILayout.Height(75))&&byte.TryParse(players,out byte maxPlayers)){RoomOptions roomOptions=new RoomOptions();roomOptions.MaxPlayers=maxPlayers;PhotonNetwork.CreateRoom(RoomName,roomOptions,TypedLobby.Default);}GUILayout.EndHorizontal();GUILayout.EndArea();}private void DrawHeader(){GUILayout.BeginArea(new Rect((Screen.width/4)-100,40,400,25));GUILayout.BeginHorizontal();//Player options button
 if(GUILayout.Button("Customize character",GUILayout.Width(140))){state=MenuState.PlayerOptions;}//Lobby button
 if(GUILayout.Button("Lobby",GUILayout.Width(90))){state=MenuState.Lobby;}//Host button
 // The room list is fetched on every OnGUI call. Entries flagged removedFromList are skipped.
