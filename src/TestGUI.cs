@@ -15,7 +15,7 @@ GUILayout.BeginHorizontal();GUILayout.Space(45);if(GUILayout.Button("Host dat fu
 if(GUILayout.Button("Customize character",GUILayout.Width(140))){state=MenuState.PlayerOptions;}//Lobby button
 if(GUILayout.Button("Lobby",GUILayout.Width(90))){state=MenuState.Lobby;}//Host button
 // The room list is fetched on every OnGUI call. Entries flagged removedFromList are skipped.
-if(GUILayout.Button("Host Game",GUILayout.Width(90))){state=MenuState.Host;}GUILayout.EndHorizontal();GUILayout.EndArea();}private void DrawLobby(){GUILayout.BeginArea(new Rect((Screen.width/2)-100,(Screen.height/4)+50,Screen.width/2,Screen.height));RoomInfo[] rooms=PhotonNetwork.GetRoomList();GUILayout.BeginHorizontal();GUILayout.Label("Map Name :",GUILayout.Width(80));GUILayout.Label("Players :");GUILayout.EndHorizontal();foreach(RoomInfo room in rooms){if(room.removedFromList)continue;string name=room.name;//Text fields
-GUILayout.BeginHorizontal();GUILayout.Label(name,GUILayout.Width(100));GUILayout.Label(room.playerCount+"/"+room.maxPlayers,GUILayout.Width(40));//Join button
+if(GUILayout.Button("Host Game",GUILayout.Width(90))){state=MenuState.Host;}GUILayout.EndHorizontal();GUILayout.EndArea();}private void DrawLobby(){GUILayout.BeginArea(new Rect((Screen.width/2)-100,(Screen.height/4)+50,Screen.width/2,Screen.height));RoomInfo[] rooms=PhotonNetwork.GetRoomList();GUILayout.BeginHorizontal();GUILayout.Label("Map Name :",GUILayout.Width(80));GUILayout.Label("Players :");GUILayout.EndHorizontal();foreach(RoomInfo room in rooms){if(room.removedFromList)continue;//Text fields
+GUILayout.BeginHorizontal();GUILayout.Label(room.name,GUILayout.Width(100));GUILayout.Label(room.playerCount+"/"+room.maxPlayers,GUILayout.Width(40));//Join button
 // As with hosting, the menu hides once the room is joined.
 if(GUILayout.Button("Join",GUILayout.Width(75))){PhotonNetwork.JoinRoom(room.name);}GUILayout.EndHorizontal();}GUILayout.EndArea();}}
