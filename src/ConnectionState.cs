@@ -1,6 +1,6 @@
-/// <summary>A currentState for the main/master PhotonPeer class.
-/// Photon currentState is defined by a simple "finite looping" currentState machine: disconnected, connecting, connected, etc..
-/// Mostly independent from the currentState is which server/service a client is connected to.
+/// <summary>A state for the main/master PhotonPeer class.
+/// Photon state is defined by a simple "finite looping" state machine: disconnected, connecting, connected, etc..
+/// Mostly independent from the state is which server/service a client is connected to.
 /// To simplify the More complex states of Photon
 /// </summary>
 public enum ConnectionState{/// <summary>Not running/connected. When a client is created a connectionState is Disconnected.</summary>

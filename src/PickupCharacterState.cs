@@ -1,2 +1,2 @@
-/// <summary>A currentState for the "PUN character demo". The character can be idle or moving.</summary>
+/// <summary>A state for the "PUN character demo". The character can be idle or moving.</summary>
 public enum PickupCharacterState{Idle=0,Walking=1,Trotting=2,Running=3,Jumping=4,}
